@@ -34,7 +34,7 @@ public class BackgroundMusicHandler : MonoBehaviour
     private void Update()
     {
         // No new track is chosen while muted or when the list is empty.
-        if (!source.isPlaying && (music.Count != 0) && (source.mute != true))
+        if (!source.isPlaying && music.Count != 0 && !source.mute)
         {
             // Integer Random.Range excludes the upper bound, so the index always stays inside the
             // list.
